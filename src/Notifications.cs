@@ -1,0 +1,25 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Notifications : MonoBehaviour {
+
+    private static PushNotification nots;
+
+    public int delay;
+
+    public string[] strings;
+
+    // Use this for initialization
+    void Start ()
+    {
+        if (Application.platform == RuntimePlatform.Android)
+        {
+            // The static field allows one PushNotification per session, so later instances'
+            // strings and delay are ignored.
+            if (nots == null)
+            {
+                nots = new PushNotification(strings, delay);
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using UnityEngine;
+
+public class ShowLabel : MonoBehaviour
+{
+
+
+	bool visible = false;
+
+	private float time_vis;
+	private float t1 = 0;
+
+	public ShowLabel()
+	{
+	}
+
+	// Use this for initialization
+	void Start()
+	{
+
+
+	}
+
+	// Update is called once per frame
+	void Update()
+	{
+
+		if (visible == true) {
+			t1 += Time.deltaTime;
+			if (t1 > time_vis) {	
+				renderer.enabled = false;
+				t1 = 0;
+				visible = false;
+			}
+		}
+
+	}
+
+	public void Show (string text, float time){
+		visible = true;
+		// Resetting the count here lets a repeated Show call restart the timer with the new
+		// duration.
+		t1 = 0f;
+		time_vis = time;
+
+		transform.GetComponent<tk2dTextMesh>().text = text;
+
+
+		renderer.enabled = true;
+	}
+
+
+
+
+
+}
