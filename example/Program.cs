@@ -5,6 +5,7 @@ public class Program
 {
 	public static Settings LoadSettings(float viewWidth, float panelWidth)
 	{
+		Application.LoadLevel("Settings");
 		new GameObject("App").AddComponent<MApplication>().worldViewArea.width = viewWidth;
 		new GameObject("BackBtn").AddComponent<MButton>();
 		new GameObject("MusicBtn").AddComponent<MButton>();

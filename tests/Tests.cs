@@ -34,7 +34,6 @@ public class Tests
 	{
 		Settings s = LoadSettings(800, 500);
 		Assert.Equal(1, s.SoundPanel.GetComponent<MUIComponent>().scaleX);
-		Application.loadedLevelName = null;
 		Send("BackBtn", "OnMouseUpAsButton");
 		Assert.Equal("Menu", Application.loadedLevelName);
 		s.sslider.value = 0.3f;
