@@ -38,9 +38,10 @@ public class Program
 
 	public static void Send(string name, string method, int times = 1)
 	{
+		GameObject o = GameObject.Find(name);
 		for (int i = 0; i < times; i++)
 		{
-			GameObject.Find(name).SendMessage(method);
+			o.SendMessage(method);
 		}
 	}
 
