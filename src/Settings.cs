@@ -13,10 +13,9 @@ public class Settings: MScene
 		// keep its proportions; e.g. a 1000-wide panel in an 800-wide view gets 560/1000 = 0.56.
 		if(SoundPanel.GetComponent<MUIComponent>().width > MApplication.instance.worldViewArea.width*0.7f)
 		{
-			MUIComponent muic = SoundPanel.GetComponent<MUIComponent>();
 			float d = MApplication.instance.worldViewArea.width*0.7f/SoundPanel.GetComponent<MUIComponent>().width;
 			SoundPanel.GetComponent<MUIComponent>().scaleY = d;
-			muic.scaleX = d;
+			SoundPanel.GetComponent<MUIComponent>().scaleX = d;
 		}
 
         base.Start();
@@ -45,26 +44,22 @@ public class Settings: MScene
         {
             float val = mslider.value;
             MApplication.instance.profile.musicVolume = val;
-            MyMusicBranch vol = MySounds.tracks;
-            vol.volume = val;
+            MySounds.tracks.volume = val;
         };
 
         sslider.onUpdate = (MSlider ms) =>
         {
             float val = sslider.value;
             MApplication.instance.profile.soundVolume = val;
-            SoundBranch vol = MySounds.effects;
-            vol.volume = val;
+            MySounds.effects.volume = val;
         };
 	}
     public void MusicClick()
     {
         // Toggle: only a volume of exactly 0 restores full volume 1; any other level, even a
         // partial one such as 0.3, mutes.
-        float a = (MySounds.tracks.volume == 0)?1:0;
-        float val = a;
-        MyMusicBranch vol = MySounds.tracks;
-        vol.volume = val;
+        float val = (MySounds.tracks.volume == 0)?1:0;
+        MySounds.tracks.volume = val;
         MApplication.instance.profile.musicVolume = val;
         MMusic.volume = val;
         GameObject.Find("MusicSlider").GetComponent<MSlider>().value = MySounds.tracks.volume;
@@ -73,10 +68,8 @@ public class Settings: MScene
     public void SoundClick()
     {
         // Same toggle rule as MusicClick, applied to effects.
-        float a = (MySounds.effects.volume == 0) ? 1 : 0;
-        float val = a;
-        SoundBranch vol = MySounds.effects;
-        vol.volume = val;
+        float val = (MySounds.effects.volume == 0) ? 1 : 0;
+        MySounds.effects.volume = val;
         MApplication.instance.profile.soundVolume = val;
         MSound.volume = val;
         GameObject.Find("SoundSlider").GetComponent<MSlider>().value = MySounds.effects.volume;
