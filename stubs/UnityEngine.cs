@@ -2,10 +2,6 @@
 using System.Collections.Generic;
 using System.Reflection;
 
-namespace UnityEngine.UI
-{
-}
-
 namespace UnityEngine
 {
 	public enum ForceMode { Force }
