@@ -9,20 +9,20 @@ public class Muskul : MonoBehaviour
     {
         rigidbody.AddRelativeTorque(0, 0, force_z, ForceMode.Force);
 
-        t1 += Time.fixedDeltaTime;
+        elapsed += Time.fixedDeltaTime;
 
         // Torque sign flips once a full interval accumulates, so the object swings back and forth.
-        if (t1 < interval)
+        if (elapsed < interval)
         {
             return;
         }
 
-        t1 = 0;
+        elapsed = 0;
         force_z = -force_z;
     }
 
 
-    private float t1 = 0;
+    private float elapsed = 0;
     private float force_z = 10000;
     private float interval = 1;
 

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class Notifications : MonoBehaviour {
 
-    private static PushNotification nots;
+    private static PushNotification notification;
 
     public int delay;
 
@@ -15,9 +15,9 @@ public class Notifications : MonoBehaviour {
         {
             // The static field allows one PushNotification per session, so later instances'
             // strings and delay are ignored.
-            if (nots == null)
+            if (notification == null)
             {
-                nots = new PushNotification(strings, delay);
+                notification = new PushNotification(strings, delay);
             }
         }
     }

@@ -13,9 +13,9 @@ public class Settings: MScene
 		// keep its proportions; e.g. a 1000-wide panel in an 800-wide view gets 560/1000 = 0.56.
 		if(SoundPanel.GetComponent<MUIComponent>().width > MApplication.instance.worldViewArea.width*0.7f)
 		{
-			float d = MApplication.instance.worldViewArea.width*0.7f/SoundPanel.GetComponent<MUIComponent>().width;
-			SoundPanel.GetComponent<MUIComponent>().scaleY = d;
-			SoundPanel.GetComponent<MUIComponent>().scaleX = d;
+			float scale = MApplication.instance.worldViewArea.width*0.7f/SoundPanel.GetComponent<MUIComponent>().width;
+			SoundPanel.GetComponent<MUIComponent>().scaleY = scale;
+			SoundPanel.GetComponent<MUIComponent>().scaleX = scale;
 		}
 
         base.Start();

@@ -7,7 +7,7 @@ public class ShowLabel : MonoBehaviour
 	bool visible = false;
 
 	private float time_vis;
-	private float t1 = 0;
+	private float elapsed = 0;
 
 	public ShowLabel()
 	{
@@ -25,10 +25,10 @@ public class ShowLabel : MonoBehaviour
 	{
 
 		if (visible == true) {
-			t1 += Time.deltaTime;
-			if (t1 > time_vis) {	
+			elapsed += Time.deltaTime;
+			if (elapsed > time_vis) {	
 				renderer.enabled = false;
-				t1 = 0;
+				elapsed = 0;
 				visible = false;
 			}
 		}
@@ -39,7 +39,7 @@ public class ShowLabel : MonoBehaviour
 		visible = true;
 		// Resetting the count here lets a repeated Show call restart the timer with the new
 		// duration.
-		t1 = 0f;
+		elapsed = 0f;
 		time_vis = time;
 
 		transform.GetComponent<tk2dTextMesh>().text = text;
